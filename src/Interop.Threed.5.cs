@@ -1,0 +1,440 @@
+namespace Threed
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Reflection;
+    using stdole;
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate), Guid("065E6FE3-1BF9-11D2-BAE8-00104B9E0792"), ComSourceInterfaces("Threed.DSSCheckEvents\0\0"), ClassInterface(ClassInterfaceType.None), DefaultMember("_Value")]
+    public class SSCheckClass : DSSCheck, SSCheck, DSSCheckEvents_Event, ISSCheck
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
+        public virtual extern void Refresh();
+        [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void PlaySoundFile([MarshalAs(UnmanagedType.Struct), In] object SoundFile);
+        [TypeLibFunc(0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void AboutBox();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x610)]
+        public virtual extern void OLEDrag();
+
+        extern bool ISSCheck.ActiveColors
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern short ISSCheck.PictureAnimationDelay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.PictureAnimationEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSCheck.BackColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR"), In]
+            set;
+        }
+
+        extern Constants_BackStyle ISSCheck.BackStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_CaptionStyle ISSCheck.CaptionStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern StdFont ISSCheck.Font
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] StdFont pFont);
+        
+        extern Constants_Font3D ISSCheck.Font3D
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.FontBold
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.FontItalic
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern string ISSCheck.FontName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern float ISSCheck.FontSize
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.FontStrikethru
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.FontUnderline
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSCheck.ForeColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_HANDLE")]
+        extern int ISSCheck.hWnd
+        {
+            [return: ComAliasName("stdole.OLE_HANDLE")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern short ISSCheck.MarqueeDelay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_MarqueeDirection ISSCheck.MarqueeDirection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern short ISSCheck.MarqueeScrollAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_MarqueeStyle ISSCheck.MarqueeStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern StdPicture ISSCheck.MouseIcon
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface)] StdPicture pVal);
+
+        extern Constants_MousePointer ISSCheck.MousePointer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_OLEDrop ISSCheck.OLEDropMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern StdPicture ISSCheck.Picture
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void let_Picture([In, MarshalAs(UnmanagedType.Interface)] StdPicture pVal);
+
+        extern short ISSCheck.PictureAnimationCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern short ISSCheck.PictureFrame
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern short ISSCheck.PictureFrames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSCheck.PictureMaskColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        extern Constants_PictureMaskColorSource ISSCheck.PictureMaskColorSource
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.PictureUseMask
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void let_TagVariant([In, MarshalAs(UnmanagedType.Struct)] object pVal);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_TagVariant([In, MarshalAs(UnmanagedType.Struct)] ref object pVal);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        extern void ISSCheck.Refresh();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void PlaySoundFile([MarshalAs(UnmanagedType.BStr), In] string Sound, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SoundFlags);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        extern void ISSCheck.AboutBox();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void ISSCheck.OLEDrag();
+
+        extern string ISSCheck.Caption
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern Constants_AlignTo ISSCheck.Alignment
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_PictureAlignment ISSCheck.PictureAlignment
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern int ISSCheck.BoundValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            [param: In]
+            set;
+        }
+
+        extern int ISSCheck._Value
+        {
+            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+            [param: In]
+            set;
+        }
+
+        extern Constants_CheckBoxValue ISSCheck.Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint ISSCheck.CheckBoxMaskColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("stdole.OLE_COLOR"), In]
+            set;
+        }
+
+        extern bool ISSCheck.CheckBoxUseMask
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern StdPicture ISSCheck.CheckBoxGraphics
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void let_CheckBoxGraphics([In, MarshalAs(UnmanagedType.Interface)] StdPicture pVal);
+
+        extern bool ISSCheck.TripleState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool ISSCheck.Windowless
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+    }
+}
