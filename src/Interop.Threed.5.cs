@@ -436,5 +436,41 @@ namespace Threed
             [param: In]
             set;
         }
+
+        public virtual extern event DSSCheckEvents_ClickEventHandler Click;
+
+        public virtual extern event DSSCheckEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event DSSCheckEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event DSSCheckEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event DSSCheckEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event DSSCheckEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event DSSCheckEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event DSSCheckEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+
+        public virtual extern event DSSCheckEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+
+        public virtual extern event DSSCheckEvents_MouseEnterEventHandler MouseEnter;
+
+        public virtual extern event DSSCheckEvents_MouseExitEventHandler MouseExit;
+
+        public virtual extern event DSSCheckEvents_OLEStartDragEventHandler OLEStartDrag;
+
+        public virtual extern event DSSCheckEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+
+        public virtual extern event DSSCheckEvents_OLESetDataEventHandler OLESetData;
+
+        public virtual extern event DSSCheckEvents_OLECompleteDragEventHandler OLECompleteDrag;
+
+        public virtual extern event DSSCheckEvents_OLEDragOverEventHandler OLEDragOver;
+
+        public virtual extern event DSSCheckEvents_OLEDragDropEventHandler OLEDragDrop;
+
+        public virtual extern event DSSCheckEvents_PictureFrameChangedEventHandler PictureFrameChanged;
     }
 }

@@ -86,5 +86,24 @@ namespace Threed
         extern bool ISSOption.Windowless { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern string ISSOption.OptionValue { [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr), In] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern string ISSOption.DataValue { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FImmediateBind | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)] [param: MarshalAs(UnmanagedType.BStr), In] set; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FImmediateBind | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FBindable)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event DSSOptionEvents_DblClickEventHandler DblClick;
+        public virtual extern event DSSOptionEvents_ClickEventHandler Click;
+        public virtual extern event DSSOptionEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event DSSOptionEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event DSSOptionEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event DSSOptionEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event DSSOptionEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event DSSOptionEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event DSSOptionEvents_OLEStartDragEventHandler OLEStartDrag;
+        public virtual extern event DSSOptionEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        public virtual extern event DSSOptionEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        public virtual extern event DSSOptionEvents_OLESetDataEventHandler OLESetData;
+        public virtual extern event DSSOptionEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+        public virtual extern event DSSOptionEvents_MouseEnterEventHandler MouseEnter;
+        public virtual extern event DSSOptionEvents_MouseExitEventHandler MouseExit;
+        public virtual extern event DSSOptionEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        public virtual extern event DSSOptionEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        public virtual extern event DSSOptionEvents_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event DSSOptionEvents_OLEDragOverEventHandler OLEDragOver;
     }
 }

@@ -106,6 +106,13 @@ namespace Threed {
         void OLEDrag();
     }
 
+    // IID: a placeholder until the type library's IID replaces it
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("612FC36A-0C8E-4078-8F09-E8C6798BC13D")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    public interface SSDataObject {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("D8898464-742F-11CF-8AEA-00AA00C00905")]
     public enum Constants_DragOver {
         ssEnter = 0,
@@ -274,6 +281,16 @@ namespace Threed {
         ssRaisedShadow = 1,
     }
 
+    public enum Constants_BackStyle {
+        ssTransparent = 0,
+        ssOpaque = 1,
+    }
+
+    public enum Constants_AlignTo {
+        ssLeftOfCaption = 0,
+        ssRightOfCaption = 1,
+    }
+
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DSSCheckEvents_PictureFrameChangedEventHandler();
 
@@ -327,4 +344,45 @@ namespace Threed {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void DSSCheckEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref SSDataObject Data, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int Effect, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Button, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Shift, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref float X, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref float Y);
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(DSSCheckEvents), typeof(DSSCheckEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface DSSCheckEvents_Event {
+        
+        event DSSCheckEvents_ClickEventHandler Click;
+        
+        event DSSCheckEvents_KeyDownEventHandler KeyDown;
+        
+        event DSSCheckEvents_KeyPressEventHandler KeyPress;
+        
+        event DSSCheckEvents_KeyUpEventHandler KeyUp;
+        
+        event DSSCheckEvents_MouseDownEventHandler MouseDown;
+        
+        event DSSCheckEvents_MouseMoveEventHandler MouseMove;
+        
+        event DSSCheckEvents_MouseUpEventHandler MouseUp;
+        
+        event DSSCheckEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        
+        event DSSCheckEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        
+        event DSSCheckEvents_MouseEnterEventHandler MouseEnter;
+        
+        event DSSCheckEvents_MouseExitEventHandler MouseExit;
+        
+        event DSSCheckEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        event DSSCheckEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        event DSSCheckEvents_OLESetDataEventHandler OLESetData;
+        
+        event DSSCheckEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        event DSSCheckEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        event DSSCheckEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        event DSSCheckEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+    }
 }

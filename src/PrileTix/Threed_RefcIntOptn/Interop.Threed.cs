@@ -117,6 +117,30 @@ namespace Threed
     [ComVisible(false)]
     public delegate void DSSOptionEvents_PictureFrameChangedEventHandler();
 
+    [ComEventInterface(typeof(DSSOptionEvents), typeof(DSSOptionEvents_EventProvider)), ComVisible(false)]
+    public interface DSSOptionEvents_Event
+    {
+        event DSSOptionEvents_DblClickEventHandler DblClick;
+        event DSSOptionEvents_ClickEventHandler Click;
+        event DSSOptionEvents_KeyDownEventHandler KeyDown;
+        event DSSOptionEvents_KeyPressEventHandler KeyPress;
+        event DSSOptionEvents_KeyUpEventHandler KeyUp;
+        event DSSOptionEvents_MouseDownEventHandler MouseDown;
+        event DSSOptionEvents_MouseUpEventHandler MouseUp;
+        event DSSOptionEvents_MouseMoveEventHandler MouseMove;
+        event DSSOptionEvents_OLEStartDragEventHandler OLEStartDrag;
+        event DSSOptionEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        event DSSOptionEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        event DSSOptionEvents_OLESetDataEventHandler OLESetData;
+        event DSSOptionEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+        event DSSOptionEvents_MouseEnterEventHandler MouseEnter;
+        event DSSOptionEvents_MouseExitEventHandler MouseExit;
+        event DSSOptionEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        event DSSOptionEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        event DSSOptionEvents_OLEDragDropEventHandler OLEDragDrop;
+        event DSSOptionEvents_OLEDragOverEventHandler OLEDragOver;
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("065E6FEA-1BF9-11D2-BAE8-00104B9E0792"), DefaultMember("_Caption"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DSSPanel
     {
@@ -195,4 +219,28 @@ namespace Threed
 
     [ComVisible(false)]
     public delegate void DSSPanelEvents_MouseUpEventHandler(short Button, short Shift, [MarshalAs(UnmanagedType.I4), ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [MarshalAs(UnmanagedType.I4), ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLECompleteDragEventHandler([In, Out] ref int Effect);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLEDragDropEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLEDragOverEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y, [In, Out] ref short State);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLEGiveFeedbackEventHandler([In, Out] ref int Effect, [In, Out] ref bool DefaultCursors);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLESetDataEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [In, Out] ref short DataFormat);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_OLEStartDragEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [In, Out] ref int AllowedEffects);
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_PictureFrameChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void DSSPanelEvents_ResizeEventHandler();
 }
