@@ -46,5 +46,44 @@ namespace Threed.Tests
 
             Assert.Equal((short)'A', key);
         }
+
+        [Fact]
+        public void SSCommandClickHandlerIsCalledWhenTheControlFiresClick()
+        {
+            var control = new ThreedControl(typeof(DSSCommandEvents));
+            var events = ThreedControl.Events<DSSCommandEvents_Event>(control);
+            int clicks = 0;
+            events.Click += () => clicks++;
+
+            control.Fire<DSSCommandEvents>(sink => sink.Click());
+
+            Assert.Equal(1, clicks);
+        }
+
+        [Fact]
+        public void SSFrameMouseDownHandlerGetsTheButtonShiftAndPositionTheControlFires()
+        {
+            var control = new ThreedControl(typeof(DSSFrameEvents));
+            var events = ThreedControl.Events<DSSFrameEvents_Event>(control);
+            (short, short, int, int) got = default;
+            events.MouseDown += (Button, Shift, X, Y) => got = (Button, Shift, X, Y);
+
+            control.Fire<DSSFrameEvents>(sink => sink.MouseDown(2, 1, 40, 25));
+
+            Assert.Equal(((short)2, (short)1, 40, 25), got);
+        }
+
+        [Fact]
+        public void SSPanelResizeHandlerIsCalledWhenTheControlFiresResize()
+        {
+            var control = new ThreedControl(typeof(DSSPanelEvents));
+            var events = ThreedControl.Events<DSSPanelEvents_Event>(control);
+            int resizes = 0;
+            events.Resize += () => resizes++;
+
+            control.Fire<DSSPanelEvents>(sink => sink.Resize());
+
+            Assert.Equal(1, resizes);
+        }
     }
 }

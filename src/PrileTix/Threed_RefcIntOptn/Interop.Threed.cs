@@ -243,4 +243,26 @@ namespace Threed
 
     [ComVisible(false)]
     public delegate void DSSPanelEvents_ResizeEventHandler();
+
+    [ComEventInterface(typeof(DSSPanelEvents), typeof(DSSPanelEvents_EventProvider)), ComVisible(false)]
+    public interface DSSPanelEvents_Event
+    {
+        event DSSPanelEvents_DblClickEventHandler DblClick;
+        event DSSPanelEvents_ClickEventHandler Click;
+        event DSSPanelEvents_MouseDownEventHandler MouseDown;
+        event DSSPanelEvents_MouseUpEventHandler MouseUp;
+        event DSSPanelEvents_MouseMoveEventHandler MouseMove;
+        event DSSPanelEvents_OLEStartDragEventHandler OLEStartDrag;
+        event DSSPanelEvents_OLESetDataEventHandler OLESetData;
+        event DSSPanelEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        event DSSPanelEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        event DSSPanelEvents_OLEDragOverEventHandler OLEDragOver;
+        event DSSPanelEvents_OLEDragDropEventHandler OLEDragDrop;
+        event DSSPanelEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+        event DSSPanelEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        event DSSPanelEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        event DSSPanelEvents_MouseExitEventHandler MouseExit;
+        event DSSPanelEvents_MouseEnterEventHandler MouseEnter;
+        event DSSPanelEvents_ResizeEventHandler Resize;
+    }
 }

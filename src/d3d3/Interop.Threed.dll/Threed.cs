@@ -326,6 +326,47 @@ ref float Y,
     [ComVisible(false)]
     public delegate void DSSCommandEvents_PictureFrameChangedEventHandler();
 
+    [ComEventInterfaceAttribute(typeof(DSSCommandEvents), typeof(DSSCommandEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface DSSCommandEvents_Event {
+        
+        event DSSCommandEvents_ClickEventHandler Click;
+        
+        event DSSCommandEvents_KeyDownEventHandler KeyDown;
+        
+        event DSSCommandEvents_KeyPressEventHandler KeyPress;
+        
+        event DSSCommandEvents_KeyUpEventHandler KeyUp;
+        
+        event DSSCommandEvents_MouseDownEventHandler MouseDown;
+        
+        event DSSCommandEvents_MouseMoveEventHandler MouseMove;
+        
+        event DSSCommandEvents_MouseUpEventHandler MouseUp;
+        
+        event DSSCommandEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        
+        event DSSCommandEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        
+        event DSSCommandEvents_MouseEnterEventHandler MouseEnter;
+        
+        event DSSCommandEvents_MouseExitEventHandler MouseExit;
+        
+        event DSSCommandEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        event DSSCommandEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        event DSSCommandEvents_OLESetDataEventHandler OLESetData;
+        
+        event DSSCommandEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        event DSSCommandEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        event DSSCommandEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        event DSSCommandEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+    }
+
     [ComImportAttribute()]
     [GuidAttribute("065E6FD7-1BF9-11D2-BAE8-00104B9E0792")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
@@ -632,4 +673,41 @@ ref float Y,
 
     [ComVisible(false)]
     public delegate void DSSFrameEvents_PictureFrameChangedEventHandler();
+
+    [ComEventInterfaceAttribute(typeof(DSSFrameEvents), typeof(DSSFrameEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface DSSFrameEvents_Event {
+        
+        event DSSFrameEvents_ClickEventHandler Click;
+        
+        event DSSFrameEvents_MouseDownEventHandler MouseDown;
+        
+        event DSSFrameEvents_MouseMoveEventHandler MouseMove;
+        
+        event DSSFrameEvents_MouseUpEventHandler MouseUp;
+        
+        event DSSFrameEvents_DblClickEventHandler DblClick;
+        
+        event DSSFrameEvents_MarqueeCycleBeginEventHandler MarqueeCycleBegin;
+        
+        event DSSFrameEvents_MarqueeCycleEndEventHandler MarqueeCycleEnd;
+        
+        event DSSFrameEvents_MouseEnterEventHandler MouseEnter;
+        
+        event DSSFrameEvents_MouseExitEventHandler MouseExit;
+        
+        event DSSFrameEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        event DSSFrameEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        event DSSFrameEvents_OLESetDataEventHandler OLESetData;
+        
+        event DSSFrameEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        event DSSFrameEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        event DSSFrameEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        event DSSFrameEvents_PictureFrameChangedEventHandler PictureFrameChanged;
+    }
 }
