@@ -11,7 +11,7 @@ namespace Threed
     {
         private readonly IConnectionPointContainer m_ConnectionPointContainer;
         private IConnectionPoint m_ConnectionPoint;
-        private List<TSink> m_aEventSinkHelpers;
+        private readonly List<TSink> m_aEventSinkHelpers = new List<TSink>();
 
         protected ConnectionPointEventProvider(object pointContainer)
         {
@@ -29,7 +29,6 @@ namespace Threed
                 {
                     Guid eventsGuid = typeof(TEvents).GUID;
                     m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
-                    m_aEventSinkHelpers = new List<TSink>();
                 }
                 m_ConnectionPoint.Advise(sink, out Cookie(sink));
                 m_aEventSinkHelpers.Add(sink);
@@ -40,17 +39,13 @@ namespace Threed
         {
             lock (this)
             {
-                int index = m_aEventSinkHelpers == null ? -1
-                    : m_aEventSinkHelpers.FindIndex(sink => handlerOf(sink) is Delegate d && d.Equals(handler));
+                int index = m_aEventSinkHelpers.FindIndex(sink => handlerOf(sink) is Delegate d && d.Equals(handler));
                 if (index < 0)
                     return;
                 m_ConnectionPoint.Unadvise(Cookie(m_aEventSinkHelpers[index]));
                 m_aEventSinkHelpers.RemoveAt(index);
                 if (m_aEventSinkHelpers.Count == 0)
-                {
                     m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
             }
         }
 
@@ -58,12 +53,10 @@ namespace Threed
         {
             lock (this)
             {
-                if (m_aEventSinkHelpers == null)
-                    return;
                 foreach (TSink sink in m_aEventSinkHelpers)
                     m_ConnectionPoint.Unadvise(Cookie(sink));
+                m_aEventSinkHelpers.Clear();
                 m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
             }
         }
     }

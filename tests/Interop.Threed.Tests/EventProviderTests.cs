@@ -69,6 +69,10 @@ namespace Threed.Tests
             ((System.IDisposable)events).Dispose();
 
             Assert.Equal(0, control.Advised);
+
+            events.Click += First;
+            ((System.IDisposable)events).Dispose();
+            Assert.Equal(0, control.Advised);
         }
 
         [Fact]
