@@ -306,6 +306,13 @@ namespace Threed
             set;
         }
 
+        object TagVariant
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void let_TagVariant([In, MarshalAs(UnmanagedType.Struct)] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -50,6 +50,7 @@ namespace Threed
         uint PictureMaskColor { [MethodImpl(MethodImplOptions.InternalCall)] [param: ComAliasName("stdole.OLE_COLOR"), In] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
         Constants_PictureMaskColorSource PictureMaskColorSource { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
         bool PictureUseMask { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        object TagVariant { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void let_TagVariant([MarshalAs(UnmanagedType.Struct), In] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]

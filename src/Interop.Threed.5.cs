@@ -316,6 +316,13 @@ namespace Threed
             set;
         }
 
+        extern object ISSCheck.TagVariant
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void let_TagVariant([In, MarshalAs(UnmanagedType.Struct)] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -58,6 +58,7 @@ namespace Threed
         extern uint ISSOption.PictureMaskColor { [MethodImpl(MethodImplOptions.InternalCall)] [param: ComAliasName("stdole.OLE_COLOR"), In] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
         extern Constants_PictureMaskColorSource ISSOption.PictureMaskColorSource { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern bool ISSOption.PictureUseMask { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern object ISSOption.TagVariant { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void let_TagVariant([MarshalAs(UnmanagedType.Struct), In] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
