@@ -51,65 +51,65 @@ namespace Threed {
             }
         }
 
-        public void OLEDragDrop(ref SSDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f) {
+        public void OLEDragDrop(ref SSDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y) {
             if ((this.m_OLEDragDropDelegate != null)) {
-                this.m_OLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+                this.m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y);
             }
             else {
             }
         }
 
-        public void OLEDragOver(ref SSDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g) {
+        public void OLEDragOver(ref SSDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y, ref short State) {
             if ((this.m_OLEDragOverDelegate != null)) {
-                this.m_OLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+                this.m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y, ref State);
             }
             else {
             }
         }
 
-        public void OLECompleteDrag(ref int a) {
+        public void OLECompleteDrag(ref int Effect) {
             if ((this.m_OLECompleteDragDelegate != null)) {
-                this.m_OLECompleteDragDelegate(ref a);
+                this.m_OLECompleteDragDelegate(ref Effect);
             }
             else {
             }
         }
 
-        public void OLESetData(ref SSDataObject a, ref short b) {
+        public void OLESetData(ref SSDataObject Data, ref short DataFormat) {
             if ((this.m_OLESetDataDelegate != null)) {
-                this.m_OLESetDataDelegate(ref a, ref b);
+                this.m_OLESetDataDelegate(ref Data, ref DataFormat);
             }
             else {
             }
         }
 
-        public void OLEGiveFeedback(ref int a, ref bool b) {
+        public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors) {
             if ((this.m_OLEGiveFeedbackDelegate != null)) {
-                this.m_OLEGiveFeedbackDelegate(ref a, ref b);
+                this.m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
             }
             else {
             }
         }
 
-        public void OLEStartDrag(ref SSDataObject a, ref int b) {
+        public void OLEStartDrag(ref SSDataObject Data, ref int AllowedEffects) {
             if ((this.m_OLEStartDragDelegate != null)) {
-                this.m_OLEStartDragDelegate(ref a, ref b);
+                this.m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
             }
             else {
             }
         }
 
-        public void MouseExit(short a, short b, int c, int d) {
+        public void MouseExit(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseExitDelegate != null)) {
-                this.m_MouseExitDelegate(a, b, c, d);
+                this.m_MouseExitDelegate(Button, Shift, X, Y);
             }
             else {
             }
         }
 
-        public void MouseEnter(short a, short b, int c, int d) {
+        public void MouseEnter(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseEnterDelegate != null)) {
-                this.m_MouseEnterDelegate(a, b, c, d);
+                this.m_MouseEnterDelegate(Button, Shift, X, Y);
             }
             else {
             }
@@ -131,57 +131,57 @@ namespace Threed {
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, X, Y);
             }
             else {
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, X, Y);
             }
             else {
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, X, Y);
             }
             else {
             }
         }
 
-        public void KeyUp(short a, short b) {
+        public void KeyUp(short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(a, b);
+                this.m_KeyUpDelegate(KeyCode, Shift);
             }
             else {
             }
         }
 
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
             else {
             }
         }
 
-        public void KeyDown(short a, short b) {
+        public void KeyDown(short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(a, b);
+                this.m_KeyDownDelegate(KeyCode, Shift);
             }
             else {
             }
         }
 
-        public void Click(ref short a) {
+        public void Click(ref short Value) {
             if ((this.m_ClickDelegate != null)) {
-                this.m_ClickDelegate(ref a);
+                this.m_ClickDelegate(ref Value);
             }
             else {
             }

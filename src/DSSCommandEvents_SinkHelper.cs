@@ -8,43 +8,43 @@ namespace Threed {
             }
         }
 
-        public void OLEDragDrop(ref SSDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f) {
-            if (m_OLEDragDropDelegate != null) m_OLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+        public void OLEDragDrop(ref SSDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y) {
+            if (m_OLEDragDropDelegate != null) m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y);
             return;
         }
 
-        public void OLEDragOver(ref SSDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g) {
-            if (m_OLEDragOverDelegate != null) m_OLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+        public void OLEDragOver(ref SSDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y, ref short State) {
+            if (m_OLEDragOverDelegate != null) m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y, ref State);
             return;
         }
 
-        public void OLECompleteDrag(ref int a) {
-            if (m_OLECompleteDragDelegate != null) m_OLECompleteDragDelegate(ref a);
+        public void OLECompleteDrag(ref int Effect) {
+            if (m_OLECompleteDragDelegate != null) m_OLECompleteDragDelegate(ref Effect);
             return;
         }
 
-        public void OLESetData(ref SSDataObject a, ref short b) {
-            if (m_OLESetDataDelegate != null) m_OLESetDataDelegate(ref a, ref b);
+        public void OLESetData(ref SSDataObject Data, ref short DataFormat) {
+            if (m_OLESetDataDelegate != null) m_OLESetDataDelegate(ref Data, ref DataFormat);
             return;
         }
 
-        public void OLEGiveFeedback(ref int a, ref bool b) {
-            if (m_OLEGiveFeedbackDelegate != null) m_OLEGiveFeedbackDelegate(ref a, ref b);
+        public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors) {
+            if (m_OLEGiveFeedbackDelegate != null) m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
             return;
         }
 
-        public void OLEStartDrag(ref SSDataObject a, ref int b) {
-            if (m_OLEStartDragDelegate != null) m_OLEStartDragDelegate(ref a, ref b);
+        public void OLEStartDrag(ref SSDataObject Data, ref int AllowedEffects) {
+            if (m_OLEStartDragDelegate != null) m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
             return;
         }
 
-        public void MouseExit(short a, short b, int c, int d) {
-            if (m_MouseExitDelegate != null) m_MouseExitDelegate(a, b, c, d);
+        public void MouseExit(short Button, short Shift, int X, int Y) {
+            if (m_MouseExitDelegate != null) m_MouseExitDelegate(Button, Shift, X, Y);
             return;
         }
 
-        public void MouseEnter(short a, short b, int c, int d) {
-            if (m_MouseEnterDelegate != null) m_MouseEnterDelegate(a, b, c, d);
+        public void MouseEnter(short Button, short Shift, int X, int Y) {
+            if (m_MouseEnterDelegate != null) m_MouseEnterDelegate(Button, Shift, X, Y);
             return;
         }
 
@@ -58,33 +58,33 @@ namespace Threed {
             return;
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
-            if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+        public void MouseUp(short Button, short Shift, int X, int Y) {
+            if (m_MouseUpDelegate != null) m_MouseUpDelegate(Button, Shift, X, Y);
             return;
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
-            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+        public void MouseMove(short Button, short Shift, int X, int Y) {
+            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(Button, Shift, X, Y);
             return;
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
-            if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+        public void MouseDown(short Button, short Shift, int X, int Y) {
+            if (m_MouseDownDelegate != null) m_MouseDownDelegate(Button, Shift, X, Y);
             return;
         }
 
-        public void KeyUp(short a, short b) {
-            if (m_KeyUpDelegate != null) m_KeyUpDelegate(a, b);
+        public void KeyUp(short KeyCode, short Shift) {
+            if (m_KeyUpDelegate != null) m_KeyUpDelegate(KeyCode, Shift);
             return;
         }
 
-        public void KeyPress(ref short a) {
-            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+        public void KeyPress(ref short KeyAscii) {
+            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref KeyAscii);
             return;
         }
 
-        public void KeyDown(short a, short b) {
-            if (m_KeyDownDelegate != null) m_KeyDownDelegate(a, b);
+        public void KeyDown(short KeyCode, short Shift) {
+            if (m_KeyDownDelegate != null) m_KeyDownDelegate(KeyCode, Shift);
             return;
         }
 

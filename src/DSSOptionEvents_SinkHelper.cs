@@ -296,12 +296,12 @@ namespace Threed
         }
 
         public void DblClick(
-            ref short Button)
+            ref short Value)
         {
             if (m_DblClickDelegate!= null)
             {
                 m_DblClickDelegate(
-					ref Button);
+					ref Value);
                 return ;
             }
         }
@@ -561,11 +561,11 @@ namespace Threed
         /// 
         /// </summary>
         public void Click(
-            ref short Button)
+            ref short Value)
         {
             if (m_ClickDelegate!= null)
             {
-                m_ClickDelegate(ref Button);
+                m_ClickDelegate(ref Value);
                 return ;
             }
         }

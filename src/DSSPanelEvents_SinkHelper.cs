@@ -72,21 +72,21 @@ namespace Threed
                 m_ResizeDelegate();
         }
 
-        public void OLEDragDrop(ref SSDataObject thedata, ref int Effect, 
+        public void OLEDragDrop(ref SSDataObject Data, ref int Effect, 
                                         ref short Button, ref short Shift, 
                                         ref float x, ref float y)
         {
             if(m_OLEDragDropDelegate != null)
-                m_OLEDragDropDelegate(ref thedata, ref Effect, ref Button, ref Shift, 
+                m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, 
                                         ref x, ref y);
         }
 
-        public void OLEDragOver(ref SSDataObject thedata, ref int Effect, 
+        public void OLEDragOver(ref SSDataObject Data, ref int Effect, 
                                         ref short Button, ref short Shift, 
                                         ref float x, ref float y, ref short State)
         {
             if(m_OLEDragOverDelegate != null)
-                m_OLEDragOverDelegate(ref thedata, ref Effect, 
+                m_OLEDragOverDelegate(ref Data, ref Effect, 
                                         ref Button, ref Shift,
                                         ref x, ref y, ref State);
         }
@@ -97,10 +97,10 @@ namespace Threed
                 m_OLECompleteDragDelegate(ref Effect);
         }
 
-        public void OLESetData(ref SSDataObject thedata, ref short mimeFormat)
+        public void OLESetData(ref SSDataObject Data, ref short DataFormat)
         {
             if(m_OLESetDataDelegate != null)
-                m_OLESetDataDelegate(ref thedata, ref mimeFormat);
+                m_OLESetDataDelegate(ref Data, ref DataFormat);
         }
 
         public void OLEGiveFeedback(ref int Effect, ref bool defaultCursors)
@@ -109,10 +109,10 @@ namespace Threed
                 m_OLEGiveFeedbackDelegate(ref Effect, ref defaultCursors);
         }
 
-        public void OLEStartDrag(ref SSDataObject thedata, ref int AllowedEffects)
+        public void OLEStartDrag(ref SSDataObject Data, ref int AllowedEffects)
         {
             if(m_OLEStartDragDelegate != null)
-                m_OLEStartDragDelegate(ref thedata, ref AllowedEffects);
+                m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
         }
 
         public void MouseExit(short Button, short Shift, int x, int y)
