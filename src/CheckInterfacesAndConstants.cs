@@ -4,8 +4,8 @@ namespace Threed {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("065E6FE2-1BF9-11D2-BAE8-00104B9E0792")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface DSSCheckEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
@@ -84,8 +84,8 @@ namespace Threed {
         [System.Reflection.DefaultMemberAttribute("_Value")]
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("065E6FE1-1BF9-11D2-BAE8-00104B9E0792")]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4112)]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface DSSCheck {
         
         [System.Runtime.InteropServices.DispId(-550)]
@@ -96,7 +96,7 @@ namespace Threed {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void PlaySoundFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object SoundFile);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(-552)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AboutBox();
@@ -109,7 +109,7 @@ namespace Threed {
     // IID: a placeholder until the type library's IID replaces it
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("612FC36A-0C8E-4078-8F09-E8C6798BC13D")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface SSDataObject {
     }
 
@@ -137,7 +137,7 @@ namespace Threed {
         ssOLEDropEffectNone = 0,
         ssOLEDropEffectCopy = 1,
         ssOLEDropEffectMove = 2,
-        ssOLEDropEffectScroll = unchecked((int)(-2147483648)),
+        ssOLEDropEffectScroll = -2147483648,
     }
 
     [System.Runtime.InteropServices.GuidAttribute("D8898462-742F-11CF-8AEA-00AA00C00905")]

@@ -98,18 +98,18 @@ namespace Threed
 
         bool FontBold
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         bool FontItalic
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
@@ -117,36 +117,36 @@ namespace Threed
         string FontName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
 
         float FontSize
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         bool FontStrikethru
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         bool FontUnderline
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
@@ -322,7 +322,7 @@ namespace Threed
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void PlaySoundFile([MarshalAs(UnmanagedType.BStr), In] string Sound, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SoundFlags);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AboutBox();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -331,9 +331,9 @@ namespace Threed
         string Caption
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -358,18 +358,18 @@ namespace Threed
 
         int BoundValue
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
 
         int _Value
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }

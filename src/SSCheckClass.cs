@@ -13,7 +13,7 @@ namespace Threed
         public virtual extern void Refresh();
         [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void PlaySoundFile([MarshalAs(UnmanagedType.Struct), In] object SoundFile);
-        [TypeLibFunc(0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x610)]
@@ -108,18 +108,18 @@ namespace Threed
 
         extern bool ISSCheck.FontBold
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         extern bool ISSCheck.FontItalic
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
@@ -127,36 +127,36 @@ namespace Threed
         extern string ISSCheck.FontName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
 
         extern float ISSCheck.FontSize
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         extern bool ISSCheck.FontStrikethru
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
         extern bool ISSCheck.FontUnderline
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
@@ -332,7 +332,7 @@ namespace Threed
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void PlaySoundFile([MarshalAs(UnmanagedType.BStr), In] string Sound, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SoundFlags);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void ISSCheck.AboutBox();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -341,9 +341,9 @@ namespace Threed
         extern string ISSCheck.Caption
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(12)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -368,18 +368,18 @@ namespace Threed
 
         extern int ISSCheck.BoundValue
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x74)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
 
         extern int ISSCheck._Value
         {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
