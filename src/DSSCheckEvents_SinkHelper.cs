@@ -47,15 +47,11 @@ namespace Threed {
             if ((this.m_PictureFrameChangedDelegate != null)) {
                 this.m_PictureFrameChangedDelegate();
             }
-            else {
-            }
         }
 
         public void OLEDragDrop(ref SSDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float X, ref float Y) {
             if ((this.m_OLEDragDropDelegate != null)) {
                 this.m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y);
-            }
-            else {
             }
         }
 
@@ -63,15 +59,11 @@ namespace Threed {
             if ((this.m_OLEDragOverDelegate != null)) {
                 this.m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y, ref State);
             }
-            else {
-            }
         }
 
         public void OLECompleteDrag(ref int Effect) {
             if ((this.m_OLECompleteDragDelegate != null)) {
                 this.m_OLECompleteDragDelegate(ref Effect);
-            }
-            else {
             }
         }
 
@@ -79,15 +71,11 @@ namespace Threed {
             if ((this.m_OLESetDataDelegate != null)) {
                 this.m_OLESetDataDelegate(ref Data, ref DataFormat);
             }
-            else {
-            }
         }
 
         public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors) {
             if ((this.m_OLEGiveFeedbackDelegate != null)) {
                 this.m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
-            }
-            else {
             }
         }
 
@@ -95,15 +83,11 @@ namespace Threed {
             if ((this.m_OLEStartDragDelegate != null)) {
                 this.m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
             }
-            else {
-            }
         }
 
         public void MouseExit(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseExitDelegate != null)) {
                 this.m_MouseExitDelegate(Button, Shift, X, Y);
-            }
-            else {
             }
         }
 
@@ -111,15 +95,11 @@ namespace Threed {
             if ((this.m_MouseEnterDelegate != null)) {
                 this.m_MouseEnterDelegate(Button, Shift, X, Y);
             }
-            else {
-            }
         }
 
         public void MarqueeCycleEnd() {
             if ((this.m_MarqueeCycleEndDelegate != null)) {
                 this.m_MarqueeCycleEndDelegate();
-            }
-            else {
             }
         }
 
@@ -127,15 +107,11 @@ namespace Threed {
             if ((this.m_MarqueeCycleBeginDelegate != null)) {
                 this.m_MarqueeCycleBeginDelegate();
             }
-            else {
-            }
         }
 
         public void MouseUp(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseUpDelegate != null)) {
                 this.m_MouseUpDelegate(Button, Shift, X, Y);
-            }
-            else {
             }
         }
 
@@ -143,15 +119,11 @@ namespace Threed {
             if ((this.m_MouseMoveDelegate != null)) {
                 this.m_MouseMoveDelegate(Button, Shift, X, Y);
             }
-            else {
-            }
         }
 
         public void MouseDown(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseDownDelegate != null)) {
                 this.m_MouseDownDelegate(Button, Shift, X, Y);
-            }
-            else {
             }
         }
 
@@ -159,15 +131,11 @@ namespace Threed {
             if ((this.m_KeyUpDelegate != null)) {
                 this.m_KeyUpDelegate(KeyCode, Shift);
             }
-            else {
-            }
         }
 
         public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
                 this.m_KeyPressDelegate(ref KeyAscii);
-            }
-            else {
             }
         }
 
@@ -175,15 +143,11 @@ namespace Threed {
             if ((this.m_KeyDownDelegate != null)) {
                 this.m_KeyDownDelegate(KeyCode, Shift);
             }
-            else {
-            }
         }
 
         public void Click(ref short Value) {
             if ((this.m_ClickDelegate != null)) {
                 this.m_ClickDelegate(ref Value);
-            }
-            else {
             }
         }
 

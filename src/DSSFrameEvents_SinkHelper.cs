@@ -29,14 +29,7 @@ namespace Threed
         {
             if (m_PictureFrameChangedDelegate != null)
             {
-                try
-                {
-                    m_PictureFrameChangedDelegate();
-                    return;
-                }
-                finally
-                {
-                }
+                m_PictureFrameChangedDelegate();
             }
         }
 
@@ -44,14 +37,7 @@ namespace Threed
         {
             if (m_OLEDragDropDelegate != null)
             {
-                try
-                {
-                    m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
             }
         }
 
@@ -59,14 +45,7 @@ namespace Threed
         {
             if (m_OLEDragOverDelegate != null)
             {
-                try
-                {
-                    m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
             }
         }
 
@@ -74,14 +53,7 @@ namespace Threed
         {
             if (m_OLECompleteDragDelegate != null)
             {
-                try
-                {
-                    m_OLECompleteDragDelegate(ref Effect);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLECompleteDragDelegate(ref Effect);
             }
         }
 
@@ -89,14 +61,7 @@ namespace Threed
         {
             if (m_OLESetDataDelegate != null)
             {
-                try
-                {
-                    m_OLESetDataDelegate(ref Data, ref DataFormat);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLESetDataDelegate(ref Data, ref DataFormat);
             }
         }
 
@@ -104,14 +69,7 @@ namespace Threed
         {
             if (m_OLEGiveFeedbackDelegate != null)
             {
-                try
-                {
-                    m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
             }
         }
 
@@ -119,14 +77,7 @@ namespace Threed
         {
             if (m_OLEStartDragDelegate != null)
             {
-                try
-                {
-                    m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
-                    return;
-                }
-                finally
-                {
-                }
+                m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
             }
         }
 
@@ -134,14 +85,7 @@ namespace Threed
         {
             if (m_MouseExitDelegate != null)
             {
-                try
-                {
-                    m_MouseExitDelegate(Button, Shift, x, y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_MouseExitDelegate(Button, Shift, x, y);
             }
         }
 
@@ -149,14 +93,7 @@ namespace Threed
         {
             if (m_MouseEnterDelegate != null)
             {
-                try
-                {
-                    m_MouseEnterDelegate(Button, Shift, x, y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_MouseEnterDelegate(Button, Shift, x, y);
             }
         }
 
@@ -164,14 +101,7 @@ namespace Threed
         {
             if (m_MarqueeCycleEndDelegate != null)
             {
-                try
-                {
-                    m_MarqueeCycleEndDelegate();
-                    return;
-                }
-                finally
-                {
-                }
+                m_MarqueeCycleEndDelegate();
             }
         }
 
@@ -179,14 +109,7 @@ namespace Threed
         {
             if (m_MarqueeCycleBeginDelegate != null)
             {
-                try
-                {
-                    m_MarqueeCycleBeginDelegate();
-                    return;
-                }
-                finally
-                {
-                }
+                m_MarqueeCycleBeginDelegate();
             }
         }
 
@@ -194,14 +117,7 @@ namespace Threed
         {
             if (m_DblClickDelegate != null)
             {
-                try
-                {
-                    m_DblClickDelegate();
-                    return;
-                }
-                finally
-                {
-                }
+                m_DblClickDelegate();
             }
         }
 
@@ -209,14 +125,7 @@ namespace Threed
         {
             if (m_MouseUpDelegate != null)
             {
-                try
-                {
-                    m_MouseUpDelegate(Button, Shift, x, y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
 
@@ -224,14 +133,7 @@ namespace Threed
         {
             if (m_MouseMoveDelegate != null)
             {
-                try
-                {
-                    m_MouseMoveDelegate(Button, Shift, x, y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
 
@@ -239,14 +141,7 @@ namespace Threed
         {
             if (m_MouseDownDelegate != null)
             {
-                try
-                {
-                    m_MouseDownDelegate(Button, Shift, x, y);
-                    return;
-                }
-                finally
-                {
-                }
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
 
@@ -254,14 +149,7 @@ namespace Threed
         {
             if (m_ClickDelegate != null)
             {
-                try
-                {
-                    m_ClickDelegate();
-                    return;
-                }
-                finally
-                {
-                }
+                m_ClickDelegate();
             }
         }
 
